@@ -1,0 +1,6 @@
+namespace Processcostv3.Shared.Settings
+{
+    public interface IPreference
+    {
+    }
+}
