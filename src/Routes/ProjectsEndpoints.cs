@@ -26,9 +26,9 @@ namespace Processcostv3.Client.Infrastructure.Routes
         /// <summary>
         /// Example: 7 gives "api/v1/projects/7".
         /// </summary>
-        public static string GetById(int productId)
+        public static string GetById(int projectId)
         {
-            return $"api/v1/projects/{productId}";
+            return $"api/v1/projects/{projectId}";
         }
 
         /// <summary>
